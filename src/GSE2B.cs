@@ -57,7 +57,7 @@ public class GSE2B : GameState
     private void EnterBattleSpace()
     {
         RoleService.Instance.ClearRole();
-        SingletonNoMono<PetService>.Instance.ClearAllPets();
+        PetService.Instance.ClearAllPets();
         // Only the endless section road is hidden here; the normal run uses CreateSectionManager
         // instead.
         CreateEndlessSectionManager.Instance.HideSectionRoad();

@@ -50,7 +50,7 @@ public class GSG2B : GameState
     private void EnterBattleSpace()
     {
         RoleService.Instance.ClearRole();
-        SingletonNoMono<PetService>.Instance.ClearAllPets();
+        PetService.Instance.ClearAllPets();
         // Hides the normal section road; the endless path hides CreateEndlessSectionManager's road
         // instead.
         CreateSectionManager.Instance.HideSectionRoad();
